@@ -1,0 +1,48 @@
+namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf
+{
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public interface ITcAdsServiceDuplexCallback
+    {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://privalix.com/TwinCAT/Ads/Wcf/TcAdsServiceDuplex/ITcAdsServiceDuplex/AdsNoti" +
+            "fication", IsOneWay=true)]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsVersion))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.ArgumentErrorFault))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.DeviceInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AmsPort))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AmsRouterState))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsErrorCode))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsReservedIndexGroups))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsReservedIndexOffset))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsTransMode))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsState))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsErrorErrorFault))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsNotificationClientNotFoundErrorFault))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.StateInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsErrorFault))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Exception))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.UnexpectedErrorFault))]
+        void AdsNotification(string netId, int port, byte[] buffer, int length, int notificationHandle, int offset, long timeStamp, object userData);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://privalix.com/TwinCAT/Ads/Wcf/TcAdsServiceDuplex/ITcAdsServiceDuplex/AdsNoti" +
+            "ficationError", IsOneWay=true)]
+        void AdsNotificationError(string netId, int port, System.Exception error);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://privalix.com/TwinCAT/Ads/Wcf/TcAdsServiceDuplex/ITcAdsServiceDuplex/AdsStat" +
+            "eChanged", IsOneWay=true)]
+        void AdsStateChanged(string netId, int port, TwinCAT.Ads.StateInfo state);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://privalix.com/TwinCAT/Ads/Wcf/TcAdsServiceDuplex/ITcAdsServiceDuplex/AdsSymb" +
+            "olVersionChanged", IsOneWay=true)]
+        void AdsSymbolVersionChanged(string netId, int port);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://privalix.com/TwinCAT/Ads/Wcf/TcAdsServiceDuplex/ITcAdsServiceDuplex/AmsRout" +
+            "erNotification", IsOneWay=true)]
+        void AmsRouterNotification(string netId, int port, TwinCAT.Ads.AmsRouterState state);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://privalix.com/TwinCAT/Ads/Wcf/TcAdsServiceDuplex/ITcAdsServiceDuplex/HeartBeat" +
+            "", IsOneWay=true)]
+        void HeartBeat();
+    }
+}
