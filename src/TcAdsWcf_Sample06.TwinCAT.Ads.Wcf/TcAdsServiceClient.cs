@@ -186,19 +186,19 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         private bool useGeneratedCallback = false;
         
         public TcAdsServiceDuplexClient(System.ServiceModel.InstanceContext callbackInstance) : 
-                base(callbackInstance) {
+                base(callbackInstance, ClientConfig.Binding("TwinCAT.Ads.Wcf.ITcAdsServiceDuplex"), ClientConfig.Address("TwinCAT.Ads.Wcf.ITcAdsServiceDuplex")) {
         }
         
         public TcAdsServiceDuplexClient(System.ServiceModel.InstanceContext callbackInstance, string endpointConfigurationName) : 
-                base(callbackInstance, endpointConfigurationName) {
+                base(callbackInstance, ClientConfig.Binding(endpointConfigurationName), ClientConfig.Address(endpointConfigurationName)) {
         }
         
         public TcAdsServiceDuplexClient(System.ServiceModel.InstanceContext callbackInstance, string endpointConfigurationName, string remoteAddress) : 
-                base(callbackInstance, endpointConfigurationName, remoteAddress) {
+                base(callbackInstance, ClientConfig.Binding(endpointConfigurationName), new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         public TcAdsServiceDuplexClient(System.ServiceModel.InstanceContext callbackInstance, string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(callbackInstance, endpointConfigurationName, remoteAddress) {
+                base(callbackInstance, ClientConfig.Binding(endpointConfigurationName), remoteAddress) {
         }
         
         public TcAdsServiceDuplexClient(System.ServiceModel.InstanceContext callbackInstance, System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
@@ -274,6 +274,50 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         public event System.EventHandler<AddDeviceNotification3CompletedEventArgs> AddDeviceNotification3Completed;
 
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> DeleteDeviceNotificationCompleted;
+        
+        public event System.EventHandler<AdsNotificationReceivedEventArgs> AdsNotificationReceived;
+        
+        public event System.EventHandler<GetTimeoutCompletedEventArgs> GetTimeoutCompleted;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> SetTimeoutCompleted;
+        
+        public event System.EventHandler<Read1CompletedEventArgs> Read1Completed;
+        
+        public event System.EventHandler<Read2CompletedEventArgs> Read2Completed;
+        
+        public event System.EventHandler<Read3CompletedEventArgs> Read3Completed;
+        
+        public event System.EventHandler<ReadDeviceInfoCompletedEventArgs1> ReadDeviceInfoCompleted;
+        
+        public event System.EventHandler<ReadStateCompletedEventArgs> ReadStateCompleted;
+        
+        public event System.EventHandler<ReadWrite1CompletedEventArgs> ReadWrite1Completed;
+        
+        public event System.EventHandler<ReadWrite2CompletedEventArgs> ReadWrite2Completed;
+        
+        public event System.EventHandler<ReadWrite3CompletedEventArgs> ReadWrite3Completed;
+        
+        public event System.EventHandler<ReadWrite4CompletedEventArgs> ReadWrite4Completed;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Write1Completed;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Write2Completed;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Write3Completed;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Write4Completed;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Write5Completed;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Write6Completed;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Write7Completed;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Write8Completed;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> WriteControl1Completed;
+        
+        public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> WriteControl2Completed;
         
         private System.ServiceModel.ClientBase<ITcAdsServiceDuplex>.BeginOperationDelegate onBeginOpenDelegate;
         

@@ -2,8 +2,6 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
     using System.ServiceModel;
     using System;
 
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class TcAdsServiceDuplexClient : DuplexClientBase<ITcAdsServiceDuplex>, ITcAdsServiceDuplex {
         
         public event System.EventHandler<AdsNotificationErrorReceivedEventArgs> AdsNotificationErrorReceived;

@@ -7,19 +7,19 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf
         
         [System.ServiceModel.OperationContractAttribute(Action="http://privalix.com/TwinCAT/Ads/Wcf/TcAdsServiceDuplex/ITcAdsServiceDuplex/AdsNoti" +
             "fication", IsOneWay=true)]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsVersion))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsVersion))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.ArgumentErrorFault))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.DeviceInfo))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AmsPort))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AmsRouterState))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsErrorCode))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsReservedIndexGroups))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsReservedIndexOffset))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsTransMode))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.AdsState))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.DeviceInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AmsPort))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AmsRouterState))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsErrorCode))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsReservedIndexGroups))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsReservedIndexOffset))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsTransMode))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsState))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsErrorErrorFault))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsNotificationClientNotFoundErrorFault))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.StateInfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.StateInfo))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.AdsErrorFault))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(System.Exception))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(TwinCAT.Ads.Wcf.UnexpectedErrorFault))]
@@ -31,7 +31,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf
         
         [System.ServiceModel.OperationContractAttribute(Action="http://privalix.com/TwinCAT/Ads/Wcf/TcAdsServiceDuplex/ITcAdsServiceDuplex/AdsStat" +
             "eChanged", IsOneWay=true)]
-        void AdsStateChanged(string netId, int port, TwinCAT.Ads.StateInfo state);
+        void AdsStateChanged(string netId, int port, TwinCAT.Ads.Wcf.StateInfo state);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://privalix.com/TwinCAT/Ads/Wcf/TcAdsServiceDuplex/ITcAdsServiceDuplex/AdsSymb" +
             "olVersionChanged", IsOneWay=true)]
@@ -39,7 +39,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf
         
         [System.ServiceModel.OperationContractAttribute(Action="http://privalix.com/TwinCAT/Ads/Wcf/TcAdsServiceDuplex/ITcAdsServiceDuplex/AmsRout" +
             "erNotification", IsOneWay=true)]
-        void AmsRouterNotification(string netId, int port, TwinCAT.Ads.AmsRouterState state);
+        void AmsRouterNotification(string netId, int port, TwinCAT.Ads.Wcf.AmsRouterState state);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://privalix.com/TwinCAT/Ads/Wcf/TcAdsServiceDuplex/ITcAdsServiceDuplex/HeartBeat" +
             "", IsOneWay=true)]

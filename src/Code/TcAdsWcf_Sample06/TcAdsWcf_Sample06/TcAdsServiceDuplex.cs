@@ -2,9 +2,6 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
     using System;
     using System.ServiceModel;
     using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Ink;
-    using System.Windows.Media.Animation;
     
     
     public partial class TcAdsServiceDuplexClient : System.ServiceModel.DuplexClientBase<TcAdsWcf_Sample06.TwinCAT.Ads.Wcf.ITcAdsServiceDuplex>, TcAdsWcf_Sample06.TwinCAT.Ads.Wcf.ITcAdsServiceDuplex {

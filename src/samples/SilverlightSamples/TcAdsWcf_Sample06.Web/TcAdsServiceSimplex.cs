@@ -129,19 +129,20 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         
         private System.Threading.SendOrPostCallback onCloseCompletedDelegate;
         
-        public TcAdsServiceSimplexClient() {
+        public TcAdsServiceSimplexClient() : 
+                base(ClientConfig.Binding("TwinCAT.Ads.Wcf.ITcAdsServiceSimplex"), ClientConfig.Address("TwinCAT.Ads.Wcf.ITcAdsServiceSimplex")) {
         }
         
         public TcAdsServiceSimplexClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
+                base(ClientConfig.Binding(endpointConfigurationName), ClientConfig.Address(endpointConfigurationName)) {
         }
         
         public TcAdsServiceSimplexClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(ClientConfig.Binding(endpointConfigurationName), new System.ServiceModel.EndpointAddress(remoteAddress)) {
         }
         
         public TcAdsServiceSimplexClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
+                base(ClientConfig.Binding(endpointConfigurationName), remoteAddress) {
         }
         
         public TcAdsServiceSimplexClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
@@ -170,23 +171,23 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
             }
         }
         
-        public event System.EventHandler<Read1CompletedEventArgs1> Read1Completed;
+        public event System.EventHandler<Read1CompletedEventArgs> Read1Completed;
         
-        public event System.EventHandler<Read2CompletedEventArgs1> Read2Completed;
+        public event System.EventHandler<Read2CompletedEventArgs> Read2Completed;
         
-        public event System.EventHandler<Read3CompletedEventArgs1> Read3Completed;
+        public event System.EventHandler<Read3CompletedEventArgs> Read3Completed;
         
         public event System.EventHandler<ReadDeviceInfoCompletedEventArgs1> ReadDeviceInfoCompleted;
         
-        public event System.EventHandler<ReadStateCompletedEventArgs1> ReadStateCompleted;
+        public event System.EventHandler<ReadStateCompletedEventArgs> ReadStateCompleted;
         
-        public event System.EventHandler<ReadWrite1CompletedEventArgs1> ReadWrite1Completed;
+        public event System.EventHandler<ReadWrite1CompletedEventArgs> ReadWrite1Completed;
         
-        public event System.EventHandler<ReadWrite2CompletedEventArgs1> ReadWrite2Completed;
+        public event System.EventHandler<ReadWrite2CompletedEventArgs> ReadWrite2Completed;
         
-        public event System.EventHandler<ReadWrite3CompletedEventArgs1> ReadWrite3Completed;
+        public event System.EventHandler<ReadWrite3CompletedEventArgs> ReadWrite3Completed;
         
-        public event System.EventHandler<ReadWrite4CompletedEventArgs1> ReadWrite4Completed;
+        public event System.EventHandler<ReadWrite4CompletedEventArgs> ReadWrite4Completed;
         
         public event System.EventHandler<System.ComponentModel.AsyncCompletedEventArgs> Write1Completed;
         
@@ -239,7 +240,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         private void OnRead1Completed(object state) {
             if ((this.Read1Completed != null)) {
                 System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs)(state));
-                this.Read1Completed(this, new Read1CompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Read1Completed(this, new Read1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -292,7 +293,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         private void OnRead2Completed(object state) {
             if ((this.Read2Completed != null)) {
                 System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs)(state));
-                this.Read2Completed(this, new Read2CompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Read2Completed(this, new Read2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -346,7 +347,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         private void OnRead3Completed(object state) {
             if ((this.Read3Completed != null)) {
                 System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs)(state));
-                this.Read3Completed(this, new Read3CompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.Read3Completed(this, new Read3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -445,7 +446,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         private void OnReadStateCompleted(object state) {
             if ((this.ReadStateCompleted != null)) {
                 System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadStateCompleted(this, new ReadStateCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReadStateCompleted(this, new ReadStateCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -497,7 +498,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         private void OnReadWrite1Completed(object state) {
             if ((this.ReadWrite1Completed != null)) {
                 System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadWrite1Completed(this, new ReadWrite1CompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReadWrite1Completed(this, new ReadWrite1CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -553,7 +554,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         private void OnReadWrite2Completed(object state) {
             if ((this.ReadWrite2Completed != null)) {
                 System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadWrite2Completed(this, new ReadWrite2CompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReadWrite2Completed(this, new ReadWrite2CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -611,7 +612,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         private void OnReadWrite3Completed(object state) {
             if ((this.ReadWrite3Completed != null)) {
                 System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadWrite3Completed(this, new ReadWrite3CompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReadWrite3Completed(this, new ReadWrite3CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -671,7 +672,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         private void OnReadWrite4Completed(object state) {
             if ((this.ReadWrite4Completed != null)) {
                 System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadWrite4Completed(this, new ReadWrite4CompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReadWrite4Completed(this, new ReadWrite4CompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         
