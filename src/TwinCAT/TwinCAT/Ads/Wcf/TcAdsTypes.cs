@@ -125,9 +125,6 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         
         [System.Runtime.Serialization.EnumMemberAttribute()]
         Stop = 0,
-        
-        [System.Runtime.Serialization.EnumMemberAttribute()]
-        Start = 1,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
