@@ -114,7 +114,7 @@ namespace TcAdsService {
             if (added) {
                 this.standIn.Send(this.standIn.Subscribers("AdsSymbolVersionChanged", netId, port), "AdsSymbolVersionChanged", netId, port);
             }
-            this.Notify(netId, port, n => n.VariableName == variableName);
+            this.Notify(netId, port, n => n.VariableName == (variableName ?? ""));
         }
 
         public void Write2(string netId, int port, int indexGroup, int indexOffset, byte[] buffer) {
