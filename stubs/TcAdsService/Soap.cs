@@ -51,7 +51,11 @@ namespace TcAdsService {
                 Exception error = e.InnerException;
                 object detail = (error is FaultException && error.GetType().IsGenericType) ? error.GetType().GetProperty("Detail").GetValue(error)
                     : (error is ArgumentException) ? new ArgumentErrorFault() : new UnexpectedErrorFault();
-                string faultAction = begin.GetCustomAttributes<FaultContractAttribute>().First(f => f.DetailType == detail.GetType()).Action;
+                FaultContractAttribute[] faults = begin.GetCustomAttributes<FaultContractAttribute>().ToArray();
+                if (!faults.Any(f => f.DetailType == detail.GetType())) {
+                    detail = new UnexpectedErrorFault(); // an undeclared fault comes back as the unexpected error that every operation declares
+                }
+                string faultAction = faults.First(f => f.DetailType == detail.GetType()).Action;
                 return Message.CreateMessage(request.Version, FaultCode.CreateSenderFaultCode(null), error.Message, detail, addressed ? faultAction : null);
             }
         }

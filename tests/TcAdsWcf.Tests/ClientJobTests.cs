@@ -121,5 +121,8 @@ public class ClientJobTests(StandIn standIn)
         Assert.IsType<FaultException<AdsErrorFault>>(Assert.Throws<System.Reflection.TargetInvocationException>(() => unknown.Result).InnerException);
         var negative = await Raised<Read2CompletedEventArgs>(h => c.Read2Completed += h, () => c.Read2Async(netId, Port, Group, 0, -1));
         Assert.IsType<FaultException<ArgumentErrorFault>>(negative.Error);
+        var noState = await Raised<AsyncCompletedEventArgs>(h => c.WriteControl1Completed += h, () => c.WriteControl1Async(netId, Port, null));
+        Assert.IsType<FaultException<UnexpectedErrorFault>>(noState.Error);
+        Ok(await Raised<ReadStateCompletedEventArgs>(h => c.ReadStateCompleted += h, () => c.ReadStateAsync(netId, Port)));
     }
 }
