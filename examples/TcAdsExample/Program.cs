@@ -15,7 +15,7 @@ var simplex = new TcAdsServiceSimplexClient();
 await Call<AsyncCompletedEventArgs>(h => simplex.Write1Completed += h, () => simplex.Write1Async(netId, port, variable, new byte[] { 42, 0, 0, 0 }), e => "Write1 " + variable + ": done");
 await Call<Read1CompletedEventArgs>(h => simplex.Read1Completed += h, () => simplex.Read1Async(netId, port, variable, 4), e => "Read1 " + variable + ": " + BitConverter.ToString(e.Result));
 await Call<ReadStateCompletedEventArgs>(h => simplex.ReadStateCompleted += h, () => simplex.ReadStateAsync(netId, port), e => "ReadState: " + e.Result.AdsState + ", device state " + e.Result.DeviceState);
-await Call<ReadDeviceInfoCompletedEventArgs1>(h => simplex.ReadDeviceInfoCompleted += h, () => simplex.ReadDeviceInfoAsync(netId, port), e => "ReadDeviceInfo: " + e.Result.Name + " " + e.Result.Version.Version + "." + e.Result.Version.Revision + "." + e.Result.Version.Build);
+await Call<ReadDeviceInfoCompletedEventArgs>(h => simplex.ReadDeviceInfoCompleted += h, () => simplex.ReadDeviceInfoAsync(netId, port), e => "ReadDeviceInfo: " + e.Result.Name + " " + e.Result.Version.Version + "." + e.Result.Version.Revision + "." + e.Result.Version.Build);
 
 var duplex = new TcAdsServiceDuplexClient();
 var notified = new TaskCompletionSource<AdsNotificationReceivedEventArgs>();

@@ -287,7 +287,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         
         public event System.EventHandler<Read3CompletedEventArgs> Read3Completed;
         
-        public event System.EventHandler<ReadDeviceInfoCompletedEventArgs1> ReadDeviceInfoCompleted;
+        public event System.EventHandler<ReadDeviceInfoCompletedEventArgs> ReadDeviceInfoCompleted;
         
         public event System.EventHandler<ReadStateCompletedEventArgs> ReadStateCompleted;
         

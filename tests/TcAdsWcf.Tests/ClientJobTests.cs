@@ -106,7 +106,7 @@ public class ClientJobTests(StandIn standIn)
     public async Task Read_the_device_info(string kind)
     {
         dynamic c = standIn.Client(kind);
-        var info = await Raised<ReadDeviceInfoCompletedEventArgs1>(h => c.ReadDeviceInfoCompleted += h, () => c.ReadDeviceInfoAsync(kind + ".6.1.1.1", Port));
+        var info = await Raised<ReadDeviceInfoCompletedEventArgs>(h => c.ReadDeviceInfoCompleted += h, () => c.ReadDeviceInfoAsync(kind + ".6.1.1.1", Port));
         Assert.Equal("TcAdsService stand-in", info.Result.Name);
         Assert.Equal((1, 0, 1), (info.Result.Version.Version, info.Result.Version.Revision, info.Result.Version.Build));
     }

@@ -177,7 +177,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         
         public event System.EventHandler<Read3CompletedEventArgs> Read3Completed;
         
-        public event System.EventHandler<ReadDeviceInfoCompletedEventArgs1> ReadDeviceInfoCompleted;
+        public event System.EventHandler<ReadDeviceInfoCompletedEventArgs> ReadDeviceInfoCompleted;
         
         public event System.EventHandler<ReadStateCompletedEventArgs> ReadStateCompleted;
         
@@ -398,7 +398,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         private void OnReadDeviceInfoCompleted(object state) {
             if ((this.ReadDeviceInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ITcAdsServiceSimplex>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadDeviceInfoCompleted(this, new ReadDeviceInfoCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReadDeviceInfoCompleted(this, new ReadDeviceInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

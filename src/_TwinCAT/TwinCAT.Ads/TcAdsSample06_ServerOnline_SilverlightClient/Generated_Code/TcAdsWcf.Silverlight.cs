@@ -459,7 +459,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         private void OnReadDeviceInfoCompleted(object state) {
             if ((this.ReadDeviceInfoCompleted != null)) {
                 System.ServiceModel.ClientBase<ITcAdsServiceDuplex>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<ITcAdsServiceDuplex>.InvokeAsyncCompletedEventArgs)(state));
-                this.ReadDeviceInfoCompleted(this, new TcAdsWcf_Sample06.TwinCAT.Ads.Wcf.ReadDeviceInfoCompletedEventArgs1(e.Results, e.Error, e.Cancelled, e.UserState));
+                this.ReadDeviceInfoCompleted(this, new TcAdsWcf_Sample06.TwinCAT.Ads.Wcf.ReadDeviceInfoCompletedEventArgs(e.Results, e.Error, e.Cancelled, e.UserState));
             }
         }
         

@@ -2,10 +2,10 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
     
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerStepThroughAttribute()]
-    public partial class ReadDeviceInfoCompletedEventArgs1 : System.ComponentModel.AsyncCompletedEventArgs {
+    public partial class ReadDeviceInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         private object[] results;
         
-        public ReadDeviceInfoCompletedEventArgs1(object[] results, System.Exception exception, bool cancelled, object userState) : 
+        public ReadDeviceInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
                 base(exception, cancelled, userState) {
             this.results = results;
         }
