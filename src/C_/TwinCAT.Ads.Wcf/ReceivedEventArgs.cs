@@ -63,7 +63,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         public object userData {
             get {
                 base.RaiseExceptionIfNecessary();
-                return ((object)(this.results[7]));
+                return this.results[7];
             }
         }
     }

@@ -277,7 +277,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
             AdsTransMode transMode = ((AdsTransMode)(inValues[4]));
             int cycleTime = ((int)(inValues[5]));
             int maxDelay = ((int)(inValues[6]));
-            object userData = ((object)(inValues[7]));
+            object userData = inValues[7];
             return ((ITcAdsServiceDuplex)(this)).BeginAddDeviceNotification1(netId, port, variableName, length, transMode, cycleTime, maxDelay, userData, callback, asyncState);
         }
         

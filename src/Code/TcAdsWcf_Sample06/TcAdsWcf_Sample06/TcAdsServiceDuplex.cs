@@ -1,7 +1,6 @@
 namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
     using System;
     using System.ServiceModel;
-    using System.Windows;
     
     
     public partial class TcAdsServiceDuplexClient : System.ServiceModel.DuplexClientBase<TcAdsWcf_Sample06.TwinCAT.Ads.Wcf.ITcAdsServiceDuplex>, TcAdsWcf_Sample06.TwinCAT.Ads.Wcf.ITcAdsServiceDuplex {
@@ -288,7 +287,6 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
         
         private void OnHeartBeatReceived(object state) {
             if ((this.HeartBeatReceived != null)) {
-                object[] results = ((object[])(state));
                 this.HeartBeatReceived(this, new System.ComponentModel.AsyncCompletedEventArgs(null, false, null));
             }
         }

@@ -15,7 +15,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
             TwinCAT.Ads.Wcf.AdsTransMode transMode = ((TwinCAT.Ads.Wcf.AdsTransMode)(inValues[5]));
             int cycleTime = ((int)(inValues[6]));
             int maxDelay = ((int)(inValues[7]));
-            object userData = ((object)(inValues[8]));
+            object userData = inValues[8];
             return ((TcAdsWcf_Sample06.TwinCAT.Ads.Wcf.ITcAdsServiceDuplex)(this)).BeginAddDeviceNotification2(netId, port, indexGroup, indexOffset, length, transMode, cycleTime, maxDelay, userData, callback, asyncState);
         }
         
@@ -78,7 +78,7 @@ namespace TcAdsWcf_Sample06.TwinCAT.Ads.Wcf {
             TwinCAT.Ads.Wcf.AdsTransMode transMode = ((TwinCAT.Ads.Wcf.AdsTransMode)(inValues[5]));
             int cycleTime = ((int)(inValues[6]));
             int maxDelay = ((int)(inValues[7]));
-            object userData = ((object)(inValues[8]));
+            object userData = inValues[8];
             return ((TcAdsWcf_Sample06.TwinCAT.Ads.Wcf.ITcAdsServiceDuplex)(this)).BeginAddDeviceNotification3(netId, port, indexGroup, indexOffset, length, transMode, cycleTime, maxDelay, userData, callback, asyncState);
         }
         
